@@ -2,14 +2,59 @@ namespace ez {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DatabaseDataSet")]
     public partial class DatabaseDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class StateListRow : global::System.Data.DataRow {
+            private StateListDataTable tableStateList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal StateListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableStateList = ((StateListDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string location_state {
+                get {
+                    try {
+                        return ((string)(this[this.tableStateList.location_stateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'location_state\' in table \'StateList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStateList.location_stateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string location_zip {
+                get {
+                    try {
+                        return ((string)(this[this.tableStateList.location_zipColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'location_zip\' in table \'StateList\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableStateList.location_zipColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Islocation_stateNull() {
+                return this.IsNull(this.tableStateList.location_stateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setlocation_stateNull() {
+                this[this.tableStateList.location_stateColumn] = global::System.Convert.DBNull;
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Islocation_zipNull() {
                 return this.IsNull(this.tableStateList.location_zipColumn);

@@ -1005,6 +1005,144 @@ namespace ez {
                 this.columnvs_corrected = base.Columns["vs_corrected"];
                 this.columnchapter_399 = base.Columns["chapter_399"];
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columninspection_date = new global::System.Data.DataColumn("inspection_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columninspection_date);
+                this.columncei_number = new global::System.Data.DataColumn("cei_number", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncei_number);
+                this.columnserial_number = new global::System.Data.DataColumn("serial_number", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnserial_number);
+                this.columnwork_order_number = new global::System.Data.DataColumn("work_order_number", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwork_order_number);
+                this.columntype = new global::System.Data.DataColumn("type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntype);
+                this.columntest_witness = new global::System.Data.DataColumn("test_witness", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntest_witness);
+                this.columnfirekeys = new global::System.Data.DataColumn("firekeys", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfirekeys);
+                this.columnhydro_capacity = new global::System.Data.DataColumn("hydro_capacity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhydro_capacity);
+                this.columnhydro_drop = new global::System.Data.DataColumn("hydro_drop", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhydro_drop);
+                this.columnv1 = new global::System.Data.DataColumn("v1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv1);
+                this.columnv2 = new global::System.Data.DataColumn("v2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv2);
+                this.columnv3 = new global::System.Data.DataColumn("v3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv3);
+                this.columnv4 = new global::System.Data.DataColumn("v4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv4);
+                this.columnv5 = new global::System.Data.DataColumn("v5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv5);
+                this.columnv6 = new global::System.Data.DataColumn("v6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv6);
+                this.columnv7 = new global::System.Data.DataColumn("v7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv7);
+                this.columnv8 = new global::System.Data.DataColumn("v8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv8);
+                this.columnv9 = new global::System.Data.DataColumn("v9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv9);
+                this.columnalt_power_req = new global::System.Data.DataColumn("alt_power_req", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalt_power_req);
+                this.columnv1_comments = new global::System.Data.DataColumn("v1_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv1_comments);
+                this.columnv2_comments = new global::System.Data.DataColumn("v2_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv2_comments);
+                this.columnv3_comments = new global::System.Data.DataColumn("v3_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv3_comments);
+                this.columnv4_comments = new global::System.Data.DataColumn("v4_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv4_comments);
+                this.columnv5_comments = new global::System.Data.DataColumn("v5_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv5_comments);
+                this.columnv6_comments = new global::System.Data.DataColumn("v6_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv6_comments);
+                this.columnv7_comments = new global::System.Data.DataColumn("v7_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv7_comments);
+                this.columnv8_comments = new global::System.Data.DataColumn("v8_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv8_comments);
+                this.columnv9_comments = new global::System.Data.DataColumn("v9_comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnv9_comments);
+                this.columnclient_name = new global::System.Data.DataColumn("client_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclient_name);
+                this.columnclient_phone = new global::System.Data.DataColumn("client_phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclient_phone);
+                this.columnhydro_full_load_pressure = new global::System.Data.DataColumn("hydro_full_load_pressure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhydro_full_load_pressure);
+                this.columnhydro_relief_pressure = new global::System.Data.DataColumn("hydro_relief_pressure", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnhydro_relief_pressure);
+                this.columnlocation_name = new global::System.Data.DataColumn("location_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlocation_name);
+                this.columnlocation_address = new global::System.Data.DataColumn("location_address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlocation_address);
+                this.columnlocation_city = new global::System.Data.DataColumn("location_city", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlocation_city);
+                this.columnlocation_state = new global::System.Data.DataColumn("location_state", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlocation_state);
+                this.columnlocation_zip = new global::System.Data.DataColumn("location_zip", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlocation_zip);
+                this.columnmaintenance_company = new global::System.Data.DataColumn("maintenance_company", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmaintenance_company);
+                this.columnbill_to = new global::System.Data.DataColumn("bill_to", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbill_to);
+                this.columnvs_corrected = new global::System.Data.DataColumn("vs_corrected", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvs_corrected);
+                this.columnchapter_399 = new global::System.Data.DataColumn("chapter_399", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchapter_399);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SyncInspectionsRow NewSyncInspectionsRow() {
+                return ((SyncInspectionsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SyncInspectionsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SyncInspectionsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SyncInspectionsRowChanged != null)) {
+                    this.SyncInspectionsRowChanged(this, new SyncInspectionsRowChangeEvent(((SyncInspectionsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SyncInspectionsRowChanging != null)) {
+                    this.SyncInspectionsRowChanging(this, new SyncInspectionsRowChangeEvent(((SyncInspectionsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SyncInspectionsRowDeleted != null)) {
+                    this.SyncInspectionsRowDeleted(this, new SyncInspectionsRowChangeEvent(((SyncInspectionsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SyncInspectionsRowDeleting != null)) {
+                    this.SyncInspectionsRowDeleting(this, new SyncInspectionsRowChangeEvent(((SyncInspectionsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSyncInspectionsRow(SyncInspectionsRow row) {
+                this.Rows.Remove(row);
+            }
         }
     }
 }
