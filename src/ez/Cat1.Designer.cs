@@ -87,6 +87,7 @@ namespace ez
             // menuItem1
             // 
             this.menuItem1.Text = "Clear";
+            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
             // 
             // cat1_complete
             // 

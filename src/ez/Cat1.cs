@@ -21,6 +21,21 @@ namespace ez
 
         }
 
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+            foreach (Control panel in this.Controls)
+            {
+                foreach (Control control in panel.Controls)
+                {
+                    RadioButton choice = control as RadioButton;
+                    if (choice != null)
+                    {
+                        choice.Checked = false;
+                    }
+                }
+            }
+        }
+
         private void cat1_complete_Click(object sender, EventArgs e)
         {
 
