@@ -1143,6 +1143,11 @@ namespace ez {
             public void RemoveSyncInspectionsRow(SyncInspectionsRow row) {
                 this.Rows.Remove(row);
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return InspectionsDataTable.GetTypedTableSchema(xs);
+            }
         }
     }
 }

@@ -193,6 +193,25 @@ namespace ez.Tests
         }
 
         [Fact]
+        public void Xml_TableAloneWritesSetSchemaAndRow()
+        {
+            var ds = new DatabaseDataSet();
+            AddInspection(ds.Inspections, "20261201", "Acme");
+            AddSync(ds.SyncInspections);
+            foreach (DataTable table in new DataTable[] { ds.Inspections, ds.SyncInspections })
+            {
+                var writer = new StringWriter();
+                new XmlSerializer(table.GetType()).Serialize(writer, table);
+                var xml = writer.ToString();
+
+                Assert.Contains("xs:schema id=\"DatabaseDataSet\"", xml);
+                var diffgram = xml.Substring(xml.IndexOf("<diffgr:diffgram"));
+                Assert.Contains("<serial_number>S0001</serial_number>", diffgram);
+                Assert.Contains("<client_name>Acme</client_name>", diffgram);
+            }
+        }
+
+        [Fact]
         public void Clone_AndTableRemoval()
         {
             var ds = new DatabaseDataSet();
