@@ -99,7 +99,7 @@ namespace ez
             this.label1.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
             this.label1.Location = new System.Drawing.Point(0, 0);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(237, 17);
+            this.label1.Size = new System.Drawing.Size(237, 18);
             this.label1.Text = "Category 1 Test Witness";
             this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,6 +15,21 @@ namespace ez.Tests
         static RadioButton[] AllChoices(Form form)
         {
             return form.Controls.Cast<Control>().SelectMany(panel => panel.Controls.OfType<RadioButton>()).ToArray();
+        }
+
+        [Fact]
+        public void TitleIsDrawn()
+        {
+            using (var form = new Cat1())
+            {
+                var title = form.Controls.OfType<Label>().Single(label => label.Text == "Category 1 Test Witness");
+                using (var image = new Bitmap(title.Width, title.Height))
+                {
+                    title.DrawToBitmap(image, new Rectangle(Point.Empty, title.Size));
+                    Assert.Contains(Enumerable.Range(0, image.Width * image.Height),
+                        i => image.GetPixel(i % image.Width, i / image.Width).GetBrightness() < 0.5f);
+                }
+            }
         }
 
         [Fact]
