@@ -123,7 +123,7 @@ namespace ez
             this.cat1_81122_3.Location = new System.Drawing.Point(0, 95);
             this.cat1_81122_3.Name = "cat1_81122_3";
             this.cat1_81122_3.Size = new System.Drawing.Size(240, 21);
-            this.cat1_81122_3.GotFocus += new System.EventHandler(this.panel1_GotFocus);
+            this.cat1_81122_3.GotFocus += new System.EventHandler(this.cat1_81122_3_GotFocus);
             // 
             // radioButton1
             // 
@@ -166,7 +166,7 @@ namespace ez
             this.cat1_81122_4.Location = new System.Drawing.Point(0, 124);
             this.cat1_81122_4.Name = "cat1_81122_4";
             this.cat1_81122_4.Size = new System.Drawing.Size(240, 21);
-            this.cat1_81122_4.GotFocus += new System.EventHandler(this.panel2_GotFocus);
+            this.cat1_81122_4.GotFocus += new System.EventHandler(this.cat1_81122_4_GotFocus);
             // 
             // radioButton2
             // 

@@ -11,12 +11,12 @@ namespace ez
             InitializeComponent();
         }
 
-        private void panel1_GotFocus(object sender, EventArgs e)
+        private void cat1_81122_3_GotFocus(object sender, EventArgs e)
         {
 
         }
 
-        private void panel2_GotFocus(object sender, EventArgs e)
+        private void cat1_81122_4_GotFocus(object sender, EventArgs e)
         {
 
         }
